@@ -12,7 +12,6 @@ using System.Xml;
 
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Controls;
 
 using Plf.Ramco.WebCallout.Interface;
 
