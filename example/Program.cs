@@ -342,9 +342,13 @@ namespace example
             {
                 return "null";
             }
-            if (oValue is string || oValue is bool || oValue is long)
+            if (oValue is string)
             {
-                return oValue is string ? "\"" + oValue + "\"" : oValue.ToString();
+                return "\"" + oValue + "\"";
+            }
+            if (oValue is bool || oValue is long)
+            {
+                return oValue.ToString();
             }
             if (oValue is XmlNode)
             {

@@ -41,12 +41,6 @@ namespace fptnmodptn.Tests
             this.IMsg = this.ISManager.GetMessageObject();
         }
 
-        private void AssertItemsAsPassed(Hashtable htPassed, Dictionary<string, object> dictPassed)
-        {
-            Assert.Same(htPassed, this.htItems);
-            Assert.Same(dictPassed, this.dictItems);
-        }
-
         [Theory, MemberData(nameof(Request.Classes), MemberType = typeof(Request))]
         public void BuildScreen_EveryConstructorHookLetsConstructionGoOn(string sClassName)
         {
@@ -87,7 +81,8 @@ namespace fptnmodptn.Tests
             this.pICallOut.ResetControls_End(ref this.htItems);
             this.pICallOut.ResetControls_End(ref this.dictItems);
 
-            this.AssertItemsAsPassed(htPassed, dictPassed);
+            Assert.Same(htPassed, this.htItems);
+            Assert.Same(dictPassed, this.dictItems);
             Assert.Same(pISManager, this.ISManager);
             Assert.Same(pISMContext, this.ISMContext);
         }
