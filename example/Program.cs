@@ -298,7 +298,7 @@ namespace example
             this.pICallOut.FillMessageObject(sMethod, "ILBO0019", ex.Message);
             ShowVoid("FillMessageObject", sMethod, "ILBO0019", ex.Message);
 
-            foreach (string[] aMessage in ((Message)((ISessionManager)HttpContext.Current.Session["SessionManager"]).GetMessageObject()).Messages)
+            foreach (string[] aMessage in ((Message)this.IMsg).Messages)
             {
                 Console.WriteLine("message: " + string.Join(", ", Array.ConvertAll(aMessage, Text)));
             }
