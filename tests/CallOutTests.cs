@@ -12,14 +12,14 @@ using Xunit;
 
 namespace fptnmodptn.Tests
 {
-    #region "Class : JobTests"
+    #region "Class : CallOutTests"
 
     /// <summary>
-    /// One test a job of ../shared/jobs.md, each over the three callout classes, called through the
-    /// host runtime's interfaces as example/ calls them.
+    /// One test for each stage of a screen request, each over the three callout classes, called
+    /// through the host runtime's interfaces as example/ calls them.
     /// </summary>
     [Collection("HttpContext")]
-    public class JobTests
+    public class CallOutTests
     {
         private Hashtable htItems = new Hashtable();
         private Dictionary<string, object> dictItems = new Dictionary<string, object>();
@@ -310,5 +310,5 @@ namespace fptnmodptn.Tests
         }
     }
 
-    #endregion "Class : JobTests"
+    #endregion "Class : CallOutTests"
 }
